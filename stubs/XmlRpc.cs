@@ -14,7 +14,6 @@ namespace CookComputing.XmlRpc {
     }
   }
 
-  [Serializable]
   public class XmlRpcStruct : Hashtable {
     public XmlRpcStruct()
     {
