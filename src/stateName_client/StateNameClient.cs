@@ -27,7 +27,7 @@ class RpcClientDemo {
     double result = s.Sum(23,18);
     Console.WriteLine("调用Sum方法:"+result.ToString());
 
-    XmlRpcStruct ws = s.GetStruct();
+    s.GetStruct();
   }
 }
 
